@@ -29,7 +29,7 @@ namespace 儿童数学训练软件_V1._0
                     int shu3 = shu1 + shu2;
                     // Empty or non-numeric text throws; the empty catch then leaves the exercise
                     // and the typed text as they are.
-                    if (Convert.ToUInt32(txt_daan.Text) == shu3)
+                    if (Convert.ToInt32(txt_daan.Text) == shu3)
                     {
                         lbl_timu.ForeColor = Color.Red;
                         lbl_timu.Text = "√";
@@ -171,6 +171,12 @@ namespace 儿童数学训练软件_V1._0
         /// </summary>
         private void btn_start_Click_1(object sender, EventArgs e)
         {
+            // A range that is not two whole numbers, lower bound first, leaves the exercise as it is.
+            int xiaxian, shangxian;
+            if (!int.TryParse(txt_suijishu1.Text, out xiaxian) || !int.TryParse(txt_suijishu2.Text, out shangxian) || xiaxian > shangxian)
+            {
+                return;
+            }
             // Undoes the red a correct answer left on the label.
             lbl_timu.ForeColor = Color.Black;
             if (radioButton_jiafa.Checked == true)
@@ -179,7 +185,7 @@ namespace 儿童数学训练软件_V1._0
                 // tick give the same numbers.
                 Random sj = new Random();
                 // The upper bound is exclusive: with the defaults 0 and 50, operands fall in 0 to
-                // 49. Next throws if the lower bound is greater, and nothing here catches it.
+                // 49.
                 shu1 = sj.Next(Convert.ToInt32(txt_suijishu1.Text), Convert.ToInt32(txt_suijishu2.Text));
                 shu2 = sj.Next(Convert.ToInt32(txt_suijishu1.Text), Convert.ToInt32(txt_suijishu2.Text));
                 lbl_timu.Text = shu1.ToString() + "+" + shu2.ToString();
@@ -223,11 +229,11 @@ namespace 儿童数学训练软件_V1._0
                 {
                     shu2 = 1;
                 }
-                // Steps the divisor down until it divides shu1; it stops at 1 at the latest.
-                // Example: 49 and 15 end as 49÷7.
+                // Steps the divisor toward 0 until it divides shu1; it stops at 1 or -1 at the
+                // latest. Example: 49 and 15 end as 49÷7.
                 while (shu1 % shu2 != 0)
                 {
-                    shu2 = shu2 - 1;
+                    shu2 = shu2 - Math.Sign(shu2);
                 }
                 lbl_timu.Text = shu1.ToString() + "÷" + shu2.ToString();
             }

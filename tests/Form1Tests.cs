@@ -13,7 +13,7 @@ namespace 儿童数学训练软件_V1._0.Tests
 {
     public class Form1Tests : IDisposable
     {
-        const string ExercisePattern = @"^(\d+)([-+×÷])(\d+)$";
+        const string ExercisePattern = @"^(-?\d+)([-+×÷])(-?\d+)$";
 
         readonly Form1 form = new Form1();
 
@@ -65,35 +65,45 @@ namespace 儿童数学训练软件_V1._0.Tests
         }
 
         [Theory]
-        [InlineData("radioButton_jiafa", "+")]
-        [InlineData("radioButton_jianfa", "-")]
-        [InlineData("radioButton_chengfa", "×")]
-        [InlineData("radioButton_chufa", "÷")]
-        public void StartMakesAnExerciseInRangeThatTheRightAnswerSolves(string operation, string sign)
+        [InlineData("radioButton_jiafa", "+", 0)]
+        [InlineData("radioButton_jianfa", "-", 0)]
+        [InlineData("radioButton_chengfa", "×", 0)]
+        [InlineData("radioButton_chufa", "÷", 0)]
+        [InlineData("radioButton_chufa", "÷", -4)]
+        public void StartMakesAnExerciseInRangeThatTheRightAnswerSolves(string operation, string sign, int lower)
         {
             Get<RadioButton>(operation).Checked = true;
-            Get<TextBox>("txt_suijishu1").Text = "0";
-            Get<TextBox>("txt_suijishu2").Text = "4";
+            Get<TextBox>("txt_suijishu1").Text = lower.ToString();
+            Get<TextBox>("txt_suijishu2").Text = (lower + 4).ToString();
             for (int i = 0; i < 20; i++)
             {
                 Get<Button>("btn_start").PerformClick();
                 Match m = Regex.Match(Exercise, ExercisePattern);
                 Assert.Equal(sign, m.Groups[2].Value);
                 int a = int.Parse(m.Groups[1].Value), b = int.Parse(m.Groups[3].Value);
-                Assert.InRange(a, 0, 3);
-                Assert.InRange(b, sign == "÷" ? 1 : 0, 3);
+                Assert.InRange(a, lower, lower + 3);
+                Assert.InRange(b, lower, lower + 3);
                 if (sign == "-")
                 {
                     Assert.True(a >= b, Exercise);
                 }
                 if (sign == "÷")
                 {
+                    Assert.NotEqual(0, b);
                     Assert.Equal(0, a % b);
                 }
                 Answer(Solve(Exercise).ToString());
                 Assert.Equal("√", Exercise);
                 Assert.Equal(Color.Red, Get<Label>("lbl_timu").ForeColor);
                 Assert.Equal("", Get<TextBox>("txt_daan").Text);
+            }
+            // A range that is not numeric, or whose lower bound is greater, makes no exercise.
+            foreach (string[] range in new[] { new[] { "abc", "4" }, new[] { "4", "0" } })
+            {
+                Get<TextBox>("txt_suijishu1").Text = range[0];
+                Get<TextBox>("txt_suijishu2").Text = range[1];
+                Get<Button>("btn_start").PerformClick();
+                Assert.Equal("√", Exercise);
             }
         }
 
